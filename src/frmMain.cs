@@ -1,0 +1,121 @@
+using System;
+using System.Windows.Forms;
+using PCInfo;
+using PCInfo.Threads;
+using PCInfo.Forms;
+
+namespace PCInfo
+{
+    public partial class frmMain : Form
+    {
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void eToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            Application.DoEvents();
+            lbStatus.Text = "";
+            // The left panel is docked left and the right one fills the rest, so setting this
+            // width splits the window in half; at 700 wide the left gets 350.
+            pnlLeft.Width = this.Width / 2;
+            lbStatus.Text = "Ready";
+        }
+
+        /// <summary>
+        /// ResizeEnd fires once after a drag, so the half split is redone only when resizing stops.
+        /// </summary>
+        private void frmMain_ResizeEnd(object sender, EventArgs e)
+        {
+            pnlLeft.Width = this.Width / 2;
+        }
+
+        /// <summary>
+        /// Refresh runs on Shown rather than Load, so the window is already on screen before the
+        /// workers begin filling it.
+        /// </summary>
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
+            refrshToolStripMenuItem_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Starts one worker per field; each gets only the text boxes it fills, so the fields can
+        /// arrive in any order. A second refresh starts a new set without waiting for the first.
+        /// </summary>
+        private void refrshToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+           
+            PCNameThread p = new PCNameThread(txtPCName);
+            p.start();
+
+            UsernameThread u = new UsernameThread(txtUsername);
+            u.start();
+
+            DomainThread d = new DomainThread(txtDomain);
+            d.start();
+
+            NetworkThread ntt = new NetworkThread(txtNetworkAdapterID, txtNetworkAdapterName,
+                                txtIPAddress, txtSubnetMask, txtGateway, txtDHCPEnable,
+                                txtDHCPServer, txtDNSServer,txtMacAddress);
+
+            ntt.start();
+
+            SerialNoThread snt = new SerialNoThread(txtSerialNo);
+            snt.start();
+
+            OSThread ost = new OSThread(txtOSName,txtOSInstalledDate);
+            ost.start();
+
+            TimezoneThread tz = new TimezoneThread(txtTimezone);
+            tz.start();
+
+            MemoryThread mem = new MemoryThread(txtRAM);
+            mem.start();
+
+            HDDThread hdd = new HDDThread(txtHDD);
+            hdd.start();
+
+            OfficeThread o = new OfficeThread(txtOffice);
+            o.start();
+        }
+
+        private void enableDHCPToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmDHCPEnable p = new frmDHCPEnable();
+            p.ShowDialog();
+        }
+
+        private void setStaticIPToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmStaticIP p = new frmStaticIP();
+            p.ShowDialog();
+        }
+
+        private void adapterEnableDisableToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmNetworkAdapterEnableDisable p = new frmNetworkAdapterEnableDisable();
+            p.ShowDialog();
+        }
+
+        /// <summary>
+        /// Bound to Ctrl+S but does nothing.
+        /// </summary>
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAbout p = new frmAbout();
+            p.ShowDialog();
+        }
+    }
+}
