@@ -1,4 +1,4 @@
-using Components;
+using PCInfo.Components;
 using Microsoft.Win32;
 using System;
 using System.Diagnostics;

@@ -1,5 +1,4 @@
-using Checker.Utilities;
-using Components;
+using PCInfo.Components;
 using PCInfo.Threads;
 using System.Windows.Forms;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Components;
+using PCInfo.Components;
 using PCInfo.Threads;
 
 namespace PCInfo.Forms

@@ -1,4 +1,4 @@
-using Components;
+using PCInfo.Components;
 using System;
 using System.Net.NetworkInformation;
 using System.Threading;

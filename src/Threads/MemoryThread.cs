@@ -1,4 +1,4 @@
-using Components;
+using PCInfo.Components;
 using System.Management;
 using System.Windows.Forms;
 

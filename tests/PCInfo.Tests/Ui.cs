@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using PCInfo.Components;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PCInfo.Tests
+{
+    /// <summary>
+    /// Answers the program's dialogs for a test and keeps what they were asked to show.
+    /// </summary>
+    internal class TestAppUtils : AppUtils
+    {
+        public readonly ConcurrentQueue<string> Alerts = new ConcurrentQueue<string>();
+        public string FileToOpen = "";
+
+        public override void ShowMessageDialog(string message)
+        {
+            Alerts.Enqueue(message);
+        }
+
+        public override void AlertMessage(string message, bool success)
+        {
+            Alerts.Enqueue((success ? "success: " : "failure: ") + message);
+        }
+
+        public override string OpenFileDialog(string title, string filter)
+        {
+            return FileToOpen;
+        }
+    }
+
+    /// <summary>
+    /// Starts the program as Program.Main does, on a thread of its own, and reaches its windows
+    /// from the test's thread.
+    /// </summary>
+    internal sealed class Ui : IDisposable
+    {
+        public static readonly TimeSpan Bound = TimeSpan.FromSeconds(30);
+
+        public readonly TestAppUtils App = new TestAppUtils();
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "pcinfo-" + Guid.NewGuid().ToString("N"));
+        public readonly frmMain Main;
+        private readonly Thread thread;
+
+        public Ui(string repository)
+        {
+            Directory.CreateDirectory(Folder);
+            WriteRepository(repository);
+            Environment.SetEnvironmentVariable("WMI_REPOSITORY", Path.Combine(Folder, "repository.xml"));
+            AppUtils.Default = App;
+            thread = new Thread(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Main = WaitForForm<frmMain>();
+        }
+
+        public bool Running
+        {
+            get { return thread.IsAlive; }
+        }
+
+        public void WriteRepository(string instances)
+        {
+            File.WriteAllText(Path.Combine(Folder, "repository.xml"), "<Repository>" + instances + "</Repository>");
+        }
+
+        public static void WaitUntil(Func<bool> condition, string what)
+        {
+            DateTime end = DateTime.UtcNow + Bound;
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < end, "Timed out waiting for " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        public T WaitForForm<T>() where T : Form
+        {
+            T form = null;
+            WaitUntil(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible)) != null, typeof(T).Name);
+            return form;
+        }
+
+        public static TResult On<TResult>(Control control, Func<TResult> action)
+        {
+            return (TResult)control.Invoke(action);
+        }
+
+        public static string Text(Form form, string name)
+        {
+            return On(form, () => form.Controls.Find(name, true).Single().Text);
+        }
+
+        public static void SetText(Form form, string name, string text)
+        {
+            On(form, () => form.Controls.Find(name, true).Single().Text = text);
+        }
+
+        public static void WaitForText(Form form, string name, string expected)
+        {
+            WaitUntil(() => Text(form, name) == expected, name + " to show " + expected + " (it shows " + Text(form, name) + ")");
+        }
+
+        /// <summary>
+        /// Clicks a button or menu item as a user would, without waiting for a dialog that it opens.
+        /// </summary>
+        public static void Click(Form form, string name)
+        {
+            form.BeginInvoke(new Action(() =>
+            {
+                Control[] controls = form.Controls.Find(name, true);
+                if (controls.Length > 0)
+                {
+                    ((Button)controls.Single()).PerformClick();
+                    return;
+                }
+                MenuItem(form.MainMenuStrip.Items, name).PerformClick();
+            }));
+        }
+
+        private static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        public string[] Alerts()
+        {
+            return App.Alerts.ToArray();
+        }
+
+        public void Dispose()
+        {
+            if (thread.IsAlive)
+            {
+                Main.BeginInvoke(new Action(Application.Exit));
+                thread.Join(Bound);
+            }
+            AppUtils.Default = new AppUtils();
+            Directory.Delete(Folder, true);
+        }
+    }
+}
