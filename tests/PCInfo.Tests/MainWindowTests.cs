@@ -49,6 +49,26 @@ namespace PCInfo.Tests
         }
 
         [Fact]
+        public void WmiFailuresAreAlertedOrLeaveTheirBoxAsItWas()
+        {
+            using (Ui ui = new Ui(
+                "<Win32_OperatingSystem Caption='Windows Test Edition' InstallDate='not a date' TotalVisibleMemorySize='8388608' />" +
+                "<Win32_LogicalDisk DeviceID='D:' VolumeSerialNumber='0000FFFF' Size='1024' FreeSpace='0' />" +
+                "<Win32_BaseBoard SerialNumber='SN-42' />" +
+                "<SoftwareLicensingProduct Name='Windows Test' LicenseStatus='1' Description='OS' PartialProductKey='AAAAA' />"))
+            {
+                Ui.WaitUntil(() => ui.Alerts().Length == 2, "two alerts");
+                Assert.Contains("failure: Not found", ui.Alerts());
+                Assert.Contains(ui.Alerts(), a => a.StartsWith("failure: OS Installed Date" + Environment.NewLine));
+                Ui.WaitForText(ui.Main, "txtHDD", "");
+                Ui.WaitForText(ui.Main, "txtOSName", "Windows Test Edition");
+                Ui.WaitForText(ui.Main, "txtRAM", "8GB");
+                Assert.Equal("", Ui.Text(ui.Main, "txtOSInstalledDate"));
+                Assert.Equal("Loading...", Ui.Text(ui.Main, "txtOffice"));
+            }
+        }
+
+        [Fact]
         public void AboutShowsTheVersion()
         {
             using (Ui ui = new Ui(Repository))
