@@ -53,11 +53,42 @@ namespace PCInfo.Tests
             Directory.CreateDirectory(Folder);
             WriteRepository(repository);
             Environment.SetEnvironmentVariable("WMI_REPOSITORY", Path.Combine(Folder, "repository.xml"));
+            Environment.SetEnvironmentVariable("NETSH_LOG", Path.Combine(Folder, "netsh.log"));
+            string stubs = Path.Combine(Root, "stubs");
+            if (!Environment.GetEnvironmentVariable("PATH").StartsWith(stubs + Path.PathSeparator))
+            {
+                Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            }
             AppUtils.Default = App;
             thread = new Thread(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null));
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Main = WaitForForm<frmMain>();
+        }
+
+        /// <summary>
+        /// The root of the project, which holds stubs/.
+        /// </summary>
+        public static string Root
+        {
+            get
+            {
+                DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+                while (!Directory.Exists(Path.Combine(folder.FullName, "stubs")))
+                {
+                    folder = folder.Parent;
+                }
+                return folder.FullName;
+            }
+        }
+
+        /// <summary>
+        /// The commands that the netsh stand-in was given, one line each.
+        /// </summary>
+        public string[] NetshLines()
+        {
+            string log = Path.Combine(Folder, "netsh.log");
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
 
         public bool Running
@@ -146,6 +177,13 @@ namespace PCInfo.Tests
         {
             if (thread.IsAlive)
             {
+                // Application.Exit does not end a dialog's loop under Mono, so dialogs close first.
+                Func<Form[]> dialogs = () => Application.OpenForms.Cast<Form>().Where(f => f != Main && f.IsHandleCreated).ToArray();
+                foreach (Form dialog in dialogs())
+                {
+                    dialog.BeginInvoke(new Action(dialog.Close));
+                }
+                WaitUntil(() => dialogs().Length == 0, "the dialogs to close");
                 Main.BeginInvoke(new Action(Application.Exit));
                 thread.Join(Bound);
             }
