@@ -460,6 +460,7 @@ namespace PCInfo
             this.toExcelToolStripMenuItem.Name = "toExcelToolStripMenuItem";
             this.toExcelToolStripMenuItem.Size = new System.Drawing.Size(123, 22);
             this.toExcelToolStripMenuItem.Text = "To &Excel";
+            this.toExcelToolStripMenuItem.Click += new System.EventHandler(this.toExcelToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PCInfo;
+using PCInfo.Components;
 using PCInfo.Threads;
 using PCInfo.Forms;
 
@@ -105,11 +109,34 @@ namespace PCInfo
         }
 
         /// <summary>
-        /// Bound to Ctrl+S but does nothing.
+        /// The label and value of each field, in the order shown: the left column, then the right.
+        /// </summary>
+        public KeyValuePair<string, string>[] Fields()
+        {
+            MLabel[] labels = { mLabel1, mLabel2, mLabel3, mLabel16, mLabel4, mLabel5, mLabel6, mLabel7, mLabel15, mLabel8,
+                                mLabel9, mLabel14, mLabel10, mLabel11, mLabel18, mLabel12, mLabel13, mLabel17, mLabel19 };
+            MTextBox[] boxes = { txtPCName, txtUsername, txtDomain, txtNetworkAdapterID, txtNetworkAdapterName, txtIPAddress,
+                                 txtSubnetMask, txtGateway, txtDHCPEnable, txtDHCPServer, txtDNSServer, txtMacAddress,
+                                 txtSerialNo, txtOSName, txtOSInstalledDate, txtTimezone, txtRAM, txtHDD, txtOffice };
+            return labels.Select((label, i) => new KeyValuePair<string, string>(label.Text, boxes[i].Text)).ToArray();
+        }
+
+        /// <summary>
+        /// Writes one "Label: value" line for each field to the file chosen; nothing when cancelled.
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string path = AppUtils.Default.SaveFileDialog("Save PC Info", "Text Files|*.txt");
+            if (path != "")
+            {
+                File.WriteAllLines(path, Fields().Select(field => field.Key + ": " + field.Value));
+            }
+        }
 
+        private void toExcelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fromExportToExcel p = new fromExportToExcel(Fields);
+            p.ShowDialog();
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)

@@ -36,5 +36,18 @@ namespace PCInfo.Components
                 return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
             }
         }
+
+        /// <summary>
+        /// Returns the path to save to, or an empty string when the dialog is cancelled.
+        /// </summary>
+        public virtual string SaveFileDialog(string title, string filter)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Title = title;
+                dialog.Filter = filter;
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
+            }
+        }
     }
 }

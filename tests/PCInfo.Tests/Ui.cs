@@ -18,6 +18,7 @@ namespace PCInfo.Tests
     {
         public readonly ConcurrentQueue<string> Alerts = new ConcurrentQueue<string>();
         public string FileToOpen = "";
+        public string FileToSave = "";
 
         public override void ShowMessageDialog(string message)
         {
@@ -32,6 +33,11 @@ namespace PCInfo.Tests
         public override string OpenFileDialog(string title, string filter)
         {
             return FileToOpen;
+        }
+
+        public override string SaveFileDialog(string title, string filter)
+        {
+            return FileToSave;
         }
     }
 
