@@ -36,7 +36,14 @@ namespace PCInfo.Components
             {
                 if (InvokeRequired)
                 {
-                    BeginInvoke(new Action(() => base.Text = value));
+                    try
+                    {
+                        BeginInvoke(new Action(() => base.Text = value));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // The window was closed while a worker was still filling the box.
+                    }
                 }
                 else
                 {

@@ -47,12 +47,14 @@ namespace PCInfo.Tests
     /// </summary>
     internal sealed class Ui : IDisposable
     {
-        public static readonly TimeSpan Bound = TimeSpan.FromSeconds(30);
+        public static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
+        private static readonly ConcurrentQueue<IAsyncResult> clicks = new ConcurrentQueue<IAsyncResult>();
 
         public readonly TestAppUtils App = new TestAppUtils();
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "pcinfo-" + Guid.NewGuid().ToString("N"));
         public readonly frmMain Main;
         private readonly Thread thread;
+        private Exception failure;
 
         public Ui(string repository)
         {
@@ -66,7 +68,21 @@ namespace PCInfo.Tests
                 Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             }
             AppUtils.Default = App;
-            thread = new Thread(() => typeof(frmMain).Assembly.EntryPoint.Invoke(null, null));
+            IAsyncResult earlier;
+            while (clicks.TryDequeue(out earlier))
+            {
+            }
+            thread = new Thread(() =>
+            {
+                try
+                {
+                    typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Main = WaitForForm<frmMain>();
@@ -120,7 +136,7 @@ namespace PCInfo.Tests
         public T WaitForForm<T>() where T : Form
         {
             T form = null;
-            WaitUntil(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible)) != null, typeof(T).Name);
+            WaitUntil(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible)) != null, typeof(T).Name + " " + failure);
             return form;
         }
 
@@ -149,7 +165,7 @@ namespace PCInfo.Tests
         /// </summary>
         public static void Click(Form form, string name)
         {
-            form.BeginInvoke(new Action(() =>
+            clicks.Enqueue(form.BeginInvoke(new Action(() =>
             {
                 Control[] controls = form.Controls.Find(name, true);
                 if (controls.Length > 0)
@@ -158,7 +174,7 @@ namespace PCInfo.Tests
                     return;
                 }
                 MenuItem(form.MainMenuStrip.Items, name).PerformClick();
-            }));
+            })));
         }
 
         private static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
@@ -183,15 +199,20 @@ namespace PCInfo.Tests
         {
             if (thread.IsAlive)
             {
-                // Application.Exit does not end a dialog's loop under Mono, so dialogs close first.
-                Func<Form[]> dialogs = () => Application.OpenForms.Cast<Form>().Where(f => f != Main && f.IsHandleCreated).ToArray();
-                foreach (Form dialog in dialogs())
+                // Under Mono a dialog's loop takes the quit message of Application.Exit for itself,
+                // so dialogs close first, and the clicks that opened them return.
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.IsHandleCreated).ToList())
                 {
                     dialog.BeginInvoke(new Action(dialog.Close));
                 }
-                WaitUntil(() => dialogs().Length == 0, "the dialogs to close");
+                // A closed dialog's loop ends only on its next message, so each check posts one.
+                WaitUntil(() =>
+                {
+                    Main.BeginInvoke(new Action(() => { }));
+                    return clicks.All(click => click.IsCompleted);
+                }, "the clicks to return");
                 Main.BeginInvoke(new Action(Application.Exit));
-                thread.Join(Bound);
+                Assert.True(thread.Join(Bound), "The program did not end");
             }
             AppUtils.Default = new AppUtils();
             Directory.Delete(Folder, true);
