@@ -12,10 +12,16 @@ namespace PCInfo.Tests
     /// </summary>
     public class NetworkDialogTests
     {
-        private static string WaitForAdapter(Form dialog)
+        /// <summary>
+        /// Opens a dialog from the Network menu and waits for it to show the adapter's name.
+        /// </summary>
+        private static T Open<T>(Ui ui, string menuItem, out string adapter) where T : Form
         {
+            Ui.Click(ui.Main, menuItem);
+            T dialog = ui.WaitForForm<T>();
             Ui.WaitUntil(() => Ui.Text(dialog, "txtNetworkAdapterName") != "", "the adapter's name");
-            return Ui.Text(dialog, "txtNetworkAdapterName");
+            adapter = Ui.Text(dialog, "txtNetworkAdapterName");
+            return dialog;
         }
 
         private static void WaitForNetsh(Ui ui, params string[] lines)
@@ -29,9 +35,8 @@ namespace PCInfo.Tests
         {
             using (Ui ui = new Ui(MainWindowTests.Repository))
             {
-                Ui.Click(ui.Main, "setStaticIPToolStripMenuItem");
-                frmStaticIP dialog = ui.WaitForForm<frmStaticIP>();
-                string adapter = WaitForAdapter(dialog);
+                string adapter;
+                frmStaticIP dialog = Open<frmStaticIP>(ui, "setStaticIPToolStripMenuItem", out adapter);
                 Ui.WaitUntil(() => Ui.Text(dialog, "txtMacAddress") != "", "the MAC address");
                 Assert.NotEqual("", Ui.Text(dialog, "txtIPAddress"));
                 Ui.SetText(dialog, "txtIPAddress", "192.0.2.10");
@@ -54,9 +59,8 @@ namespace PCInfo.Tests
         {
             using (Ui ui = new Ui(MainWindowTests.Repository))
             {
-                Ui.Click(ui.Main, "setStaticIPToolStripMenuItem");
-                frmStaticIP dialog = ui.WaitForForm<frmStaticIP>();
-                WaitForAdapter(dialog);
+                string adapter;
+                frmStaticIP dialog = Open<frmStaticIP>(ui, "setStaticIPToolStripMenuItem", out adapter);
                 Ui.SetText(dialog, "txtIPAddress", "192.0.2.10\" & shutdown");
 
                 Ui.Click(dialog, "mButton1");
@@ -76,9 +80,8 @@ namespace PCInfo.Tests
         {
             using (Ui ui = new Ui(MainWindowTests.Repository))
             {
-                Ui.Click(ui.Main, "enableDHCPToolStripMenuItem");
-                frmDHCPEnable dialog = ui.WaitForForm<frmDHCPEnable>();
-                string adapter = WaitForAdapter(dialog);
+                string adapter;
+                frmDHCPEnable dialog = Open<frmDHCPEnable>(ui, "enableDHCPToolStripMenuItem", out adapter);
                 Ui.WaitUntil(() => Ui.Text(dialog, "txtDHCPEnable") != "", "the DHCP state");
 
                 Ui.Click(dialog, "mButton1");
@@ -93,9 +96,8 @@ namespace PCInfo.Tests
         {
             using (Ui ui = new Ui(MainWindowTests.Repository))
             {
-                Ui.Click(ui.Main, "adapterEnableDisableToolStripMenuItem");
-                frmNetworkAdapterEnableDisable dialog = ui.WaitForForm<frmNetworkAdapterEnableDisable>();
-                string adapter = WaitForAdapter(dialog);
+                string adapter;
+                frmNetworkAdapterEnableDisable dialog = Open<frmNetworkAdapterEnableDisable>(ui, "adapterEnableDisableToolStripMenuItem", out adapter);
                 Assert.NotEqual("", Ui.Text(dialog, "txtNetworkAdapterID"));
 
                 Ui.Click(dialog, "mButton2");
