@@ -46,7 +46,7 @@ namespace PCInfo.Tests
 
                 ui.App.FileToSave = Path.Combine(ui.Folder, "pc.txt");
                 Ui.Click(ui.Main, "saveToolStripMenuItem");
-                Ui.WaitUntil(() => File.Exists(ui.App.FileToSave), "the saved file");
+                Ui.On(ui.Main, () => 0);
 
                 Assert.Equal(Labels.Select((label, i) => label + ": " + values[i]), File.ReadAllLines(ui.App.FileToSave));
             }

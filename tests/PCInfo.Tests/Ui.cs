@@ -86,6 +86,9 @@ namespace PCInfo.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Main = WaitForForm<frmMain>();
+            // The window is visible while Load still runs, and the DoEvents in Load would take the
+            // quit message of a quick teardown for itself; Load ends by showing Ready.
+            WaitUntil(() => On(Main, () => ((StatusStrip)Main.Controls.Find("statusStrip1", true).Single()).Items["lbStatus"].Text) == "Ready", "the end of Load");
         }
 
         /// <summary>
