@@ -179,7 +179,7 @@ namespace PCInfo.Forms
             string[] array = txtDNSServer.Text.Split(',');
             for (int i = 0; i < array.Length; i++)
             {
-                Utils.runCommand("/c netsh interface ip add dns \"" + txtNetworkAdapterName.Text + "\" " + array[i] + " index =" + i);
+                Utils.runCommand("/c netsh interface ip add dns \"" + txtNetworkAdapterName.Text + "\" " + array[i] + " index=" + (i + 1));
             }
             // This message follows the commands without looking at their results.
             Components.AppUtils.Default.AlertMessage("Static IP is set successfully", true);

@@ -48,8 +48,8 @@ namespace PCInfo.Tests
 
                 WaitForNetsh(ui,
                     "interface ip set address " + adapter + " static 192.0.2.10 255.255.255.0 192.0.2.1",
-                    "interface ip add dns " + adapter + " 192.0.2.53 index =0",
-                    "interface ip add dns " + adapter + " 192.0.2.54 index =1");
+                    "interface ip add dns " + adapter + " 192.0.2.53 index=1",
+                    "interface ip add dns " + adapter + " 192.0.2.54 index=2");
                 Ui.WaitUntil(() => ui.Alerts().Contains("success: Static IP is set successfully"), "the success alert");
             }
         }
