@@ -1,4 +1,5 @@
 using PCInfo.Components;
+using System;
 using System.Management;
 using System.Windows.Forms;
 
@@ -27,13 +28,22 @@ namespace PCInfo.Threads
         private void run()
         {
             txtTotalRAM.Text = "Loading...";
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem");
-            
-            foreach (ManagementObject ram in searcher.Get())
+            try
             {
-                // TotalVisibleMemorySize is in kilobytes, so it is scaled to bytes first. For
-                // example, 8388608 KB gives 8589934592 bytes, shown as "8GB".
-                txtTotalRAM.Text = Utils.BytesToString((long.Parse(ram["TotalVisibleMemorySize"].ToString()) * 1024));
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_OperatingSystem"))
+                using (ManagementObjectCollection results = searcher.Get())
+                {
+                    foreach (ManagementObject ram in results)
+                    {
+                        // TotalVisibleMemorySize is in kilobytes, so it is scaled to bytes first. For
+                        // example, 8388608 KB gives 8589934592 bytes, shown as "8GB".
+                        txtTotalRAM.Text = Utils.BytesToString((long.Parse(ram["TotalVisibleMemorySize"].ToString()) * 1024));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                AppUtils.Default.AlertMessage("RAM" + Environment.NewLine + ex.Message, false);
             }
         }
     }

@@ -1,4 +1,5 @@
 using PCInfo.Components;
+using System;
 using System.Linq;
 using System.Management;
 using System.Threading;
@@ -34,12 +35,19 @@ namespace PCInfo.Threads
         {
             // The placeholder stays visible until the WMI query returns.
             txtOSName.Text = "...";
-            ManagementObjectSearcher ObjectSearcher = new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem");
-            ManagementObjectCollection OsInfo = ObjectSearcher.Get();
+            try
+            {
+                ManagementObjectSearcher ObjectSearcher = new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem");
+                ManagementObjectCollection OsInfo = ObjectSearcher.Get();
 
-            // Only the first instance's Caption is used.
-            string s = OsInfo.Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).FirstOrDefault().ToString();
-            txtOSName.Text = s;
+                // Only the first instance's Caption is used.
+                string s = OsInfo.Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).FirstOrDefault().ToString();
+                txtOSName.Text = s;
+            }
+            catch (Exception ex)
+            {
+                AppUtils.Default.AlertMessage("OS Name" + Environment.NewLine + ex.Message, false);
+            }
         }
     }
 }

@@ -28,11 +28,16 @@ namespace PCInfo.Threads
         private void run()
         {
             txtOSName.Text = "Loading...";
-            // This lookup sits outside the try below, so its failures are not reported through
-            // AlertMessage.
-            var name = (from x in new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem").Get().Cast<ManagementObject>()
-                        select x.GetPropertyValue("Caption")).FirstOrDefault();
-            txtOSName.Text = name.ToString();
+            try
+            {
+                var name = (from x in new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem").Get().Cast<ManagementObject>()
+                            select x.GetPropertyValue("Caption")).FirstOrDefault();
+                txtOSName.Text = name.ToString();
+            }
+            catch (Exception ex)
+            {
+                AppUtils.Default.AlertMessage("OS Name" + Environment.NewLine + ex.Message, false);
+            }
 
             try
             {
@@ -59,11 +64,13 @@ namespace PCInfo.Threads
         /// </summary>
         public static DateTime GetWindowsInstallationDateTime(string computerName)
         {
-            Microsoft.Win32.RegistryKey registry = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, computerName);
-            registry = registry.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion", false);
-
-            if (registry != null)
-                return DateTime.FromFileTimeUtc(Convert.ToInt64(registry.GetValue("InstallDate").ToString()));
+            using (Microsoft.Win32.RegistryKey baseKey = Microsoft.Win32.RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, computerName))
+            using (Microsoft.Win32.RegistryKey registry = baseKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion", false))
+            {
+                // InstallDate counts the seconds since 1970-01-01 UTC.
+                if (registry != null)
+                    return DateTimeOffset.FromUnixTimeSeconds(Convert.ToInt64(registry.GetValue("InstallDate").ToString())).UtcDateTime;
+            }
 
             return DateTime.MinValue;
         }

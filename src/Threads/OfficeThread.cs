@@ -1,4 +1,5 @@
 using PCInfo.Components;
+using System;
 using System.Threading;
 using System.Management;
 
@@ -25,13 +26,20 @@ namespace PCInfo.Threads
             txtOffice.Text = "Loading...";
             // Only the first matching product name is shown. With no match, the box stays on
             // "Loading...".
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT name, LicenseStatus,Description,PartialProductKey  FROM SoftwareLicensingProduct where name like '%office%'");
-
-            foreach (ManagementObject obj in searcher.Get())
+            try
             {
-                string name = obj["Name"].ToString();
-                txtOffice.Text = name;
-                break;
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT name, LicenseStatus,Description,PartialProductKey  FROM SoftwareLicensingProduct where name like '%office%'");
+
+                foreach (ManagementObject obj in searcher.Get())
+                {
+                    string name = obj["Name"].ToString();
+                    txtOffice.Text = name;
+                    break;
+                }
+            }
+            catch (Exception ex)
+            {
+                AppUtils.Default.AlertMessage("Office" + Environment.NewLine + ex.Message, false);
             }
         }
 

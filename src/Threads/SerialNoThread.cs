@@ -1,4 +1,5 @@
 using PCInfo.Components;
+using System;
 using System.Management;
 using System.Threading;
 
@@ -23,14 +24,21 @@ namespace PCInfo.Threads
         private void run()
         {
             txtSerialNo.Text = "...";
-            // This stays "Error" only when no board is returned. If several boards are returned,
-            // the last serial is shown.
+            // This stays "Error" only when no board is returned or the lookup fails. If several
+            // boards are returned, the last serial is shown.
             string serial_no = "Error";
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * from Win32_BaseBoard");
-
-            foreach (ManagementBaseObject wmi in searcher.Get())
+            try
             {
-                serial_no = wmi["SerialNumber"].ToString().Trim();
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * from Win32_BaseBoard");
+
+                foreach (ManagementBaseObject wmi in searcher.Get())
+                {
+                    serial_no = wmi["SerialNumber"].ToString().Trim();
+                }
+            }
+            catch (Exception ex)
+            {
+                AppUtils.Default.AlertMessage("Serial No" + Environment.NewLine + ex.Message, false);
             }
 
             txtSerialNo.Text = serial_no;

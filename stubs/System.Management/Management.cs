@@ -19,9 +19,17 @@ namespace System.Management
         }
     }
 
-    public class ManagementBaseObject
+    /// <summary>
+    /// Unlike WMI's, the objects, collections and searchers here hold no handles, so disposing
+    /// them releases nothing.
+    /// </summary>
+    public class ManagementBaseObject : IDisposable
     {
         internal Dictionary<string, object> properties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        public void Dispose()
+        {
+        }
 
         public object this[string propertyName]
         {
@@ -72,7 +80,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
@@ -85,6 +93,10 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
     /// <summary>
@@ -92,7 +104,7 @@ namespace System.Management
     /// WHERE property LIKE 'pattern' in which % stands for any run of characters. Names and
     /// the pattern compare without regard to case, as in WMI.
     /// </summary>
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private static readonly Regex Wql = new Regex(
             @"^\s*SELECT\s+(?<props>\*|\w+(\s*,\s*\w+)*)\s+FROM\s+(?<cls>\w+)(\s+WHERE\s+(?<prop>\w+)\s+LIKE\s+'(?<pattern>[^']*)')?\s*$",
@@ -138,6 +150,10 @@ namespace System.Management
                 instances = instances.Where(x => like.IsMatch(Repository.Value(x, condition) ?? "")).ToList();
             }
             return new ManagementObjectCollection(instances.Select(x => new ManagementObject { properties = Repository.Properties(x, selected) }).ToList());
+        }
+
+        public void Dispose()
+        {
         }
     }
 

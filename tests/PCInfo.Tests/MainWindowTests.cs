@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.NetworkInformation;
 using System.Text.RegularExpressions;
 using PCInfo.Forms;
@@ -65,6 +66,20 @@ namespace PCInfo.Tests
                 Ui.WaitForText(ui.Main, "txtRAM", "8GB");
                 Assert.Equal("", Ui.Text(ui.Main, "txtOSInstalledDate"));
                 Assert.Equal("Loading...", Ui.Text(ui.Main, "txtOffice"));
+            }
+        }
+
+        [Fact]
+        public void EachFailedWmiLookupIsAlertedAndTheProgramGoesOn()
+        {
+            using (Ui ui = new Ui(""))
+            {
+                Ui.WaitUntil(() => ui.Alerts().Length == 6, "six alerts");
+                string[] expected = { "OS Name", "OS Installed Date", "RAM", "Serial No", "Office" };
+                Assert.Equal(expected.Select(field => "failure: " + field + Environment.NewLine + "Invalid class").Concat(new[] { "failure: Not found" }).OrderBy(a => a),
+                    ui.Alerts().OrderBy(a => a));
+                Ui.WaitForText(ui.Main, "txtSerialNo", "Error");
+                Assert.True(ui.Running);
             }
         }
 
