@@ -92,20 +92,26 @@ namespace PCInfo
 
         private void enableDHCPToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmDHCPEnable p = new frmDHCPEnable();
-            p.ShowDialog();
+            using (frmDHCPEnable p = new frmDHCPEnable())
+            {
+                p.ShowDialog();
+            }
         }
 
         private void setStaticIPToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmStaticIP p = new frmStaticIP();
-            p.ShowDialog();
+            using (frmStaticIP p = new frmStaticIP())
+            {
+                p.ShowDialog();
+            }
         }
 
         private void adapterEnableDisableToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmNetworkAdapterEnableDisable p = new frmNetworkAdapterEnableDisable();
-            p.ShowDialog();
+            using (frmNetworkAdapterEnableDisable p = new frmNetworkAdapterEnableDisable())
+            {
+                p.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -135,14 +141,18 @@ namespace PCInfo
 
         private void toExcelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            fromExportToExcel p = new fromExportToExcel(Fields);
-            p.ShowDialog();
+            using (fromExportToExcel p = new fromExportToExcel(Fields))
+            {
+                p.ShowDialog();
+            }
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmAbout p = new frmAbout();
-            p.ShowDialog();
+            using (frmAbout p = new frmAbout())
+            {
+                p.ShowDialog();
+            }
         }
     }
 }

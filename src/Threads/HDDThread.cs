@@ -34,9 +34,11 @@ namespace PCInfo.Threads
 
             try
             {
-                ManagementObject dsk = new ManagementObject(@"Win32_LogicalDisk.DeviceID=""C:""");
-                dsk.Get();
-                result = "C/" + dsk["VolumeSerialNumber"].ToString() + "/" + Utils.BytesToString(long.Parse(dsk["Size"].ToString())) + "/" + Utils.BytesToString(long.Parse(dsk["FreeSpace"].ToString()));
+                using (ManagementObject dsk = new ManagementObject(@"Win32_LogicalDisk.DeviceID=""C:"""))
+                {
+                    dsk.Get();
+                    result = "C/" + dsk["VolumeSerialNumber"].ToString() + "/" + Utils.BytesToString(long.Parse(dsk["Size"].ToString())) + "/" + Utils.BytesToString(long.Parse(dsk["FreeSpace"].ToString()));
+                }
             }
             catch (Exception ex)
             {

@@ -73,13 +73,16 @@ namespace wpf_PCInfo
             // shows "19045.3803". When a value is missing, the concatenation of Nothing yields an
             // empty part, as in "19045.".
             osBuild.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(CurrentBuildNumber, "."), UBR));
-            var searcher1 = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem");
             // With several result rows the last one wins, and a null manufacturer or model throws
             // on ToString.
-            foreach (ManagementObject queryObj in searcher1.Get())
+            using (var searcher1 = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem"))
+            using (var results1 = searcher1.Get())
             {
-                SystemManufacturer.Text = queryObj["manufacturer"].ToString();
-                DeviceModel.Text = queryObj["model"].ToString();
+                foreach (ManagementObject queryObj in results1)
+                {
+                    SystemManufacturer.Text = queryObj["manufacturer"].ToString();
+                    DeviceModel.Text = queryObj["model"].ToString();
+                }
             }
             object DeviceFirmware1 = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\HARDWARE\\DESCRIPTION\\System\\BIOS", "biosVersion", null);
             DeviceFirmware.Text = Conversions.ToString(DeviceFirmware1);
@@ -99,10 +102,13 @@ namespace wpf_PCInfo
                 Processor.Text = NewLateBinding.LateGet(obj2, null, "Name", new object[0], null, null, null).ToString();
             }
             var searcher5 = new SelectQuery("Win32_DiskDrive");
-            var searcher6 = new ManagementObjectSearcher(searcher5);
-            foreach (ManagementObject currentMOHD in searcher6.Get())
+            using (var searcher6 = new ManagementObjectSearcher(searcher5))
+            using (var results6 = searcher6.Get())
             {
-                Console.WriteLine(currentMOHD.Properties.ToString());
+                foreach (ManagementObject currentMOHD in results6)
+                {
+                    Console.WriteLine(currentMOHD.Properties.ToString());
+                }
             }
             string name3 = Environment.UserName;
             // The mail suffix is added only when the domain name matches exactly, case included,
