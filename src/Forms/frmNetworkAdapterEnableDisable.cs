@@ -15,12 +15,12 @@ namespace PCInfo.Forms
         private void frmNetworkAdapterEnableDisable_Load(object sender, EventArgs e)
         {
             // Only the ID and name boxes are passed, and the other slots are null.
-            NetworkThread thread32 = new NetworkThread(
+            NetworkThread network = new NetworkThread(
                 txtNetworkAdapterID,
                 txtNetworkAdapterName,
                 null,null,null,null,null,null,null);
 
-            thread32.start();
+            network.start();
 
         }
 

@@ -5,18 +5,15 @@ using System.Threading;
 
 namespace PCInfo.Threads
 {
-    /// <summary>
-    /// The constructor argument named txtPCName is stored as the domain box.
-    /// </summary>
     public class DomainThread
     {
         private System.Threading.Thread thread;
         MTextBox txtDomain;
 
-        public DomainThread(MTextBox txtPCName)
+        public DomainThread(MTextBox txtDomain)
         {
             thread = new Thread(run);
-            txtDomain = txtPCName;
+            this.txtDomain = txtDomain;
         }
 
         public void start()
