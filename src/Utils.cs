@@ -59,7 +59,7 @@ namespace PCInfo
             }
             else if (length >= gb)
             {
-                readableBalance = Math.Round(((double)length / (double)gb), 2);
+                readableBalance = Math.Round(((double)length / gb), 2);
                 suffix = "GB";
             }
             else if (length >= mb)

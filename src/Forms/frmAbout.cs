@@ -13,7 +13,7 @@ namespace PCInfo.Forms
         private void frmAbout_Load(object sender, EventArgs e)
         {
             // ProductVersion is read from the version attributes of the assembly.
-            mLabel2.Text = "Version " + Application.ProductVersion.ToString();
+            mLabel2.Text = "Version " + Application.ProductVersion;
         }
     }
 }

@@ -41,8 +41,7 @@ namespace PCInfo.Threads
                 ManagementObjectCollection OsInfo = ObjectSearcher.Get();
 
                 // Only the first instance's Caption is used.
-                string s = OsInfo.Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).FirstOrDefault().ToString();
-                txtOSName.Text = s;
+                txtOSName.Text = OsInfo.Cast<ManagementObject>().Select(x => x.GetPropertyValue("Caption")).FirstOrDefault().ToString();
             }
             catch (Exception ex)
             {
