@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Management;
 using System.Windows.Input;
@@ -14,10 +13,9 @@ using wpf_PCInfo.My;
 
 namespace wpf_PCInfo
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class MainWindow
     {
-        private const string V = "1.2.5.0";
+        private const string AppVersionNumber = "1.2.5.0";
         public MainWindow()
         {
             // The handler is attached before InitializeComponent, and Loaded fires only after the
@@ -28,7 +26,7 @@ namespace wpf_PCInfo
 
         private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            AppVersion.Text = V;
+            AppVersion.Text = AppVersionNumber;
             // Version stays hidden until the pointer rests on the image; see the mouse handlers
             // below.
             Label_AppVersion.Visibility = System.Windows.Visibility.Hidden;
@@ -61,8 +59,8 @@ namespace wpf_PCInfo
             uptime.Text = DateTime.Now.Subtract(boottime).ToString("dd/MM/yyyy HH:mm:ss");
             string OSFullName = My.MyWpfExtension.Computer.Info.OSFullName;
             osName.Text = OSFullName;
-            object ProductName = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion", "ReleaseId", null);
-            osVersion.Text = Conversions.ToString(ProductName);
+            object ReleaseId = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion", "ReleaseId", null);
+            osVersion.Text = Conversions.ToString(ReleaseId);
             object DisplayVersion = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion", "DisplayVersion", null);
             osDisplayVersion.Text = Conversions.ToString(DisplayVersion);
             object CurrentBuildNumber = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion", "CurrentBuildNumber", null);
@@ -75,21 +73,21 @@ namespace wpf_PCInfo
             osBuild.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(CurrentBuildNumber, "."), UBR));
             // With several result rows the last one wins, and a null manufacturer or model throws
             // on ToString.
-            using (var searcher1 = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem"))
-            using (var results1 = searcher1.Get())
+            using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_ComputerSystem"))
+            using (var results = searcher.Get())
             {
-                foreach (ManagementObject queryObj in results1)
+                foreach (ManagementObject queryObj in results)
                 {
                     SystemManufacturer.Text = queryObj["manufacturer"].ToString();
                     DeviceModel.Text = queryObj["model"].ToString();
                 }
             }
-            object DeviceFirmware1 = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\HARDWARE\\DESCRIPTION\\System\\BIOS", "biosVersion", null);
-            DeviceFirmware.Text = Conversions.ToString(DeviceFirmware1);
+            object BiosVersion = My.MyWpfExtension.Computer.Registry.GetValue("HKEY_LOCAL_MACHINE\\HARDWARE\\DESCRIPTION\\System\\BIOS", "biosVersion", null);
+            DeviceFirmware.Text = Conversions.ToString(BiosVersion);
             // Total bytes are divided down to GiB and rounded to the nearest whole number, so
             // 17,045,651,456 bytes (about 15.87) shows as 16.
             ulong RAM = Convert.ToUInt64(Math.Round(My.MyWpfExtension.Computer.Info.TotalPhysicalMemory / 1024d / 1024d / 1024d));
-            DeviceRAM.Text = Conversions.ToString(Math.Round((decimal)RAM)) + " GB RAM";
+            DeviceRAM.Text = Conversions.ToString(RAM) + " GB RAM";
             object processors = NewLateBinding.LateGet(Interaction.GetObject("WinMgmts:", null), null, "instancesof", new object[]
             {
                 "Win32_Processor"
@@ -98,26 +96,25 @@ namespace wpf_PCInfo
             // visible.
             foreach (object obj in (IEnumerable)processors)
             {
-                object obj2 = RuntimeHelpers.GetObjectValue(obj);
-                Processor.Text = NewLateBinding.LateGet(obj2, null, "Name", new object[0], null, null, null).ToString();
+                Processor.Text = NewLateBinding.LateGet(obj, null, "Name", new object[0], null, null, null).ToString();
             }
-            var searcher5 = new SelectQuery("Win32_DiskDrive");
-            using (var searcher6 = new ManagementObjectSearcher(searcher5))
-            using (var results6 = searcher6.Get())
+            var diskQuery = new SelectQuery("Win32_DiskDrive");
+            using (var diskSearcher = new ManagementObjectSearcher(diskQuery))
+            using (var disks = diskSearcher.Get())
             {
-                foreach (ManagementObject currentMOHD in results6)
+                foreach (ManagementObject disk in disks)
                 {
-                    Console.WriteLine(currentMOHD.Properties.ToString());
+                    Console.WriteLine(disk.Properties.ToString());
                 }
             }
-            string name3 = Environment.UserName;
+            string userName = Environment.UserName;
             // The mail suffix is added only when the domain name matches exactly, case included,
             // since the comparison is binary.
             if (Operators.CompareString(Environment.UserDomainName, "CORP-NL", false) == 0)
             {
-                name3 += "@corp.example";
+                userName += "@corp.example";
             }
-            Gebruikersnaam.Text = name3;
+            Gebruikersnaam.Text = userName;
         }
 
         /// <summary>
@@ -127,15 +124,15 @@ namespace wpf_PCInfo
         /// </summary>
         private void Hyperlink_RequestNavigate(object sender, RequestNavigateEventArgs e)
         {
-            char tab = ' ';
+            char space = ' ';
             char enter = '\r';
-            string informatie = Label_PCnaam.Text + Conversions.ToString(tab) + PCnaam.Text + Conversions.ToString(enter);
-            informatie += Label_ipadres.Text + Conversions.ToString(tab) + ipadres.Text + Conversions.ToString(enter);
-            informatie += Label_uptime.Text + Conversions.ToString(tab) + uptime.Text + Conversions.ToString(enter);
-            informatie += Label_osBuild.Text + Conversions.ToString(tab) + osBuild.Text + Conversions.ToString(enter);
-            informatie += Label_DeviceModel.Text + Conversions.ToString(tab) + DeviceModel.Text + Conversions.ToString(enter);
-            informatie += Label_DeviceFirmware.Text + Conversions.ToString(tab) + DeviceFirmware.Text + Conversions.ToString(enter);
-            informatie += Label_Gebruikersnaam.Text + Conversions.ToString(tab) + Gebruikersnaam.Text + Conversions.ToString(enter);
+            string informatie = Label_PCnaam.Text + Conversions.ToString(space) + PCnaam.Text + Conversions.ToString(enter);
+            informatie += Label_ipadres.Text + Conversions.ToString(space) + ipadres.Text + Conversions.ToString(enter);
+            informatie += Label_uptime.Text + Conversions.ToString(space) + uptime.Text + Conversions.ToString(enter);
+            informatie += Label_osBuild.Text + Conversions.ToString(space) + osBuild.Text + Conversions.ToString(enter);
+            informatie += Label_DeviceModel.Text + Conversions.ToString(space) + DeviceModel.Text + Conversions.ToString(enter);
+            informatie += Label_DeviceFirmware.Text + Conversions.ToString(space) + DeviceFirmware.Text + Conversions.ToString(enter);
+            informatie += Label_Gebruikersnaam.Text + Conversions.ToString(space) + Gebruikersnaam.Text + Conversions.ToString(enter);
             System.Windows.Clipboard.SetText(informatie);
             // The link's own address is opened in the default handler; marking the event handled
             // stops WPF from also navigating.
@@ -151,8 +148,7 @@ namespace wpf_PCInfo
             }, null, null, null);
             foreach (object obj in (IEnumerable)processors)
             {
-                object obj2 = RuntimeHelpers.GetObjectValue(obj);
-                Interaction.MsgBox((object)(NewLateBinding.LateGet(obj2, null, "Name", new object[0], null, null, null).ToString() + " " + NewLateBinding.LateGet(obj2, null, "CurrentClockSpeed", new object[0], null, null, null).ToString() + " Mhz"), MsgBoxStyle.Information, null);
+                Interaction.MsgBox(NewLateBinding.LateGet(obj, null, "Name", new object[0], null, null, null).ToString() + " " + NewLateBinding.LateGet(obj, null, "CurrentClockSpeed", new object[0], null, null, null).ToString() + " Mhz", MsgBoxStyle.Information, null);
             }
         }
 
