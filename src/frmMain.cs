@@ -17,7 +17,7 @@ namespace PCInfo
             InitializeComponent();
         }
 
-        private void eToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -46,14 +46,14 @@ namespace PCInfo
         /// </summary>
         private void frmMain_Shown(object sender, EventArgs e)
         {
-            refrshToolStripMenuItem_Click(sender, e);
+            refreshToolStripMenuItem_Click(sender, e);
         }
 
         /// <summary>
         /// Starts one worker per field; each gets only the text boxes it fills, so the fields can
         /// arrive in any order. A second refresh starts a new set without waiting for the first.
         /// </summary>
-        private void refrshToolStripMenuItem_Click(object sender, EventArgs e)
+        private void refreshToolStripMenuItem_Click(object sender, EventArgs e)
         {
            
             PCNameThread p = new PCNameThread(txtPCName);

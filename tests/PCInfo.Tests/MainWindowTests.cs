@@ -41,10 +41,10 @@ namespace PCInfo.Tests
                 Assert.Empty(ui.Alerts());
 
                 ui.WriteRepository(Repository.Replace("8388608", "4194304"));
-                Ui.Click(ui.Main, "refrshToolStripMenuItem");
+                Ui.Click(ui.Main, "refreshToolStripMenuItem");
                 Ui.WaitForText(ui.Main, "txtRAM", "4GB");
 
-                Ui.Click(ui.Main, "eToolStripMenuItem");
+                Ui.Click(ui.Main, "exitToolStripMenuItem");
                 Ui.WaitUntil(() => !ui.Running, "the program to end");
             }
         }
