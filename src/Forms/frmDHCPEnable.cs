@@ -23,10 +23,6 @@ namespace PCInfo.Forms
             network.start();
         }
 
-        #endregion
-
-        #region Event Handling
-
         /// <summary>
         /// Shown reuses the Reload handler so the fields fill as soon as the window opens.
         /// </summary>

@@ -26,11 +26,11 @@ namespace PCInfo.Threads
         /// The ID and name boxes are required. Any other box may be null, and its step is then
         /// skipped.
         /// </summary>
-        public NetworkThread(MTextBox txtNetworkAdapterID, MTextBox txtNetworkAdapterName, MTextBox txtIPaddress, MTextBox txtSubnetMask, MTextBox txtGateway, MTextBox txtDHCPEnable, MTextBox txtDHCPServer,MTextBox txtDNSServer,MTextBox txtMacAddress)
+        public NetworkThread(MTextBox txtNetworkAdapterID, MTextBox txtNetworkAdapterName, MTextBox txtIPAddress, MTextBox txtSubnetMask, MTextBox txtGateway, MTextBox txtDHCPEnable, MTextBox txtDHCPServer,MTextBox txtDNSServer,MTextBox txtMacAddress)
         {
             thread = new Thread(run);
             this.txtNetworkAdapterName = txtNetworkAdapterName;
-            this.txtIPAddress = txtIPaddress;
+            this.txtIPAddress = txtIPAddress;
             this.txtSubnetMask = txtSubnetMask;
             this.txtGateway = txtGateway;
             this.txtDHCPEnable = txtDHCPEnable;
